@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using EvdaRo;
 using EvdaRo.StandIn;
 
@@ -40,6 +41,12 @@ namespace Example
             for (int i = 0; i < diagram.GetCompsCount(); i++)
                 Console.WriteLine("Shape {0}: handle {1}, type {2}, same object as Convert: {3}", i, diagram.GetShapeAt(i),
                     diagram.GetShapeType(diagram.GetShapeAt(i)), ReferenceEquals(shapes.Item(i), diagram.Convert(diagram.GetShapeAt(i))));
+
+            string file = Path.Combine(Path.GetTempPath(), "example-diagram.xml");
+            diagram.Write(file);
+            diagram.ClearAll();
+            Console.WriteLine("Written to {0} and cleared: count {1}; read back: {2}, count {3}", file, diagram.GetCompsCount(),
+                diagram.Read(file), diagram.GetCompsCount());
         }
     }
 }

@@ -54,11 +54,12 @@ namespace EvdaRo.StandIn
             Shape s = Find(shape);
             if (s == null)
                 return 0;
+            Changing();
             s.Values[key] = value;
             return 1;
         }
 
-        void SetSelected(string key, object value) => selection.ForEach(shape => SetValue(shape, key, value));
+        void SetSelected(string key, object value) => Change(() => selection.ForEach(shape => SetValue(shape, key, value)));
 
         void Command(int id) => command = id;
 
@@ -79,6 +80,7 @@ namespace EvdaRo.StandIn
 
         int Add(int type, int left, int top, int right, int bottom, params object[] values)
         {
+            Changing();
             var s = new Shape { Handle = nextHandle++, Type = type, Left = left, Top = top, Right = right, Bottom = bottom };
             for (int i = 0; i < values.Length; i += 2)
                 s.Values[(string) values[i]] = values[i + 1];
@@ -99,6 +101,7 @@ namespace EvdaRo.StandIn
             Shape s = Find(shape);
             if (s == null || index < 0 || index + count > s.Points.Count / 2)
                 return;
+            Changing();
             edit(s.Points);
             var x = s.Points.Where((_, i) => i % 2 == 0).DefaultIfEmpty().ToList();
             var y = s.Points.Where((_, i) => i % 2 == 1).DefaultIfEmpty().ToList();
@@ -125,11 +128,14 @@ namespace EvdaRo.StandIn
             Shape s = Find(shape);
             if (s == null)
                 return;
-            (s.Left, s.Top, s.Right, s.Bottom) = (x(s.Left), y(s.Top), x(s.Right), y(s.Bottom));
-            for (int i = 0; i < s.Points.Count; i += 2)
-                (s.Points[i], s.Points[i + 1]) = (x(s.Points[i]), y(s.Points[i + 1]));
-            foreach (Shape child in shapes.FindAll(c => c.Parent == shape))
-                Map(child.Handle, x, y);
+            Change(() =>
+            {
+                (s.Left, s.Top, s.Right, s.Bottom) = (x(s.Left), y(s.Top), x(s.Right), y(s.Bottom));
+                for (int i = 0; i < s.Points.Count; i += 2)
+                    (s.Points[i], s.Points[i + 1]) = (x(s.Points[i]), y(s.Points[i + 1]));
+                foreach (Shape child in shapes.FindAll(c => c.Parent == shape))
+                    Map(child.Handle, x, y);
+            });
         }
 
         /// <summary>Maps from onto to and from2 onto to2, linearly; a shift where from is from2.</summary>
@@ -147,10 +153,13 @@ namespace EvdaRo.StandIn
         {
             if (Find(shape) == null)
                 return;
-            foreach (Shape s in shapes.FindAll(s => s.Parent == shape || s.From == shape || s.To == shape))
-                Remove(s.Handle);
-            shapes.RemoveAll(s => s.Handle == shape);
-            selection.Remove(shape);
+            Change(() =>
+            {
+                foreach (Shape s in shapes.FindAll(s => s.Parent == shape || s.From == shape || s.To == shape))
+                    Remove(s.Handle);
+                shapes.RemoveAll(s => s.Handle == shape);
+                selection.Remove(shape);
+            });
         }
 
         internal void RemoveSelection() => selection.ToList().ForEach(Remove);
@@ -193,16 +202,20 @@ namespace EvdaRo.StandIn
         List<int> AddCopies(List<Shape> copies, int dx, int dy)
         {
             var handles = copies.ToDictionary(s => s.Handle, s => nextHandle++);
-            foreach (Shape s in copies)
+            var top = new List<int>();
+            Change(() =>
             {
-                s.Handle = handles[s.Handle];
-                s.Parent = handles.TryGetValue(s.Parent, out int parent) ? parent : 0;
-                s.From = handles.TryGetValue(s.From, out int from) ? from : s.From;
-                s.To = handles.TryGetValue(s.To, out int to) ? to : s.To;
-            }
-            shapes.AddRange(copies);
-            var top = copies.FindAll(s => s.Parent == 0).ConvertAll(s => s.Handle);
-            top.ForEach(shape => Map(shape, x => x + dx, y => y + dy));
+                foreach (Shape s in copies)
+                {
+                    s.Handle = handles[s.Handle];
+                    s.Parent = handles.TryGetValue(s.Parent, out int parent) ? parent : 0;
+                    s.From = handles.TryGetValue(s.From, out int from) ? from : s.From;
+                    s.To = handles.TryGetValue(s.To, out int to) ? to : s.To;
+                }
+                shapes.AddRange(copies);
+                top.AddRange(copies.FindAll(s => s.Parent == 0).Select(s => s.Handle));
+                top.ForEach(shape => Map(shape, x => x + dx, y => y + dy));
+            });
             return top;
         }
 
@@ -219,16 +232,7 @@ namespace EvdaRo.StandIn
         public int AddCompositeShapeByID(int xLeft, int yTop, int xRight, int yBottom, int nResId, string lpszCaption) => Add(13, xLeft, yTop, xRight, yBottom, "Caption", lpszCaption);
         public int AddLineShape(int xStart, int yStart, int xEnd, int yEnd, sbyte bArrow) => Add(14, xStart, yStart, xEnd, yEnd);
         public int AddDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) => Add(15, xStart, yStart, xEnd, yEnd);
-        public sbyte Read(string lpszFileName) => Later<sbyte>(16);
-        public sbyte Write(string lpszFileName) => Later<sbyte>(17);
         public void Export() => Command(18);
-        public void Undo() => Command(19);
-        public void Redo() => Command(20);
-        public void Cut() => Command(21);
-        public void Copy() => Command(22);
-        public void Paste() => Command(23);
-        public void Clear() => Command(24);
-        public void ClearAll() => Command(25);
         public void SelectAll() => Select(Top);
         public sbyte GetShowGrid() => Get<sbyte>("ShowGrid");
         public void SetShowGrid(sbyte bGrid) => Set("ShowGrid", bGrid);
@@ -327,8 +331,6 @@ namespace EvdaRo.StandIn
         public void UpdateSelection() => Display();
         public void UpdateScrollSize() => Display();
         public void DoTabOrder() => Command(123);
-        public void SetModifiedFlag(sbyte bFlag) => Command(124);
-        public sbyte GetModifiedFlag() => Later<sbyte>(125);
         public int HitTest(int xPoint, int yPoint) => Top.FindLast(s => Holds(s, xPoint, yPoint))?.Handle ?? 0;
         public int HitTestPort(int xPoint, int yPoint) => Later<int>(127);
         public int GetCompsCount() => Top.Count;
@@ -352,9 +354,6 @@ namespace EvdaRo.StandIn
         public sbyte IsFormMode() => Get<sbyte>("FormMode");
         public void SetFormMode(sbyte bForm) => Set("FormMode", bForm);
         public int GetCommandState() => command;
-        public sbyte CanUndo() => Later<sbyte>(149);
-        public sbyte CanRedo() => Later<sbyte>(150);
-        public sbyte CanPaste() => Later<sbyte>(151);
         public int GetGridStyle() => Get<short>("GridStyle");
         public void SetGridLineType(short nType) => Set("GridStyle", nType);
         public void DoPrintPreview(object frm)
@@ -443,8 +442,6 @@ namespace EvdaRo.StandIn
         public void DoMirrorFree() => Command(228);
         public void DoRemoveHlpLine() => Command(229);
         public void DoShowPosAndSizeDlg() => Command(230);
-        public void ExportAsBitmapFile(string strFile) => Command(231);
-        public void ExportAsEMFFile(string strFile) => Command(232);
         public int AddExtLineShape(int xStart, int yStart, int xEnd, int yEnd, sbyte bArrow) => Add(233, xStart, yStart, xEnd, yEnd);
         public int AddHorzDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) => Add(234, xStart, yStart, xEnd, yEnd);
         public int AddVertDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) => Add(235, xStart, yStart, xEnd, yEnd);
@@ -570,10 +567,6 @@ namespace EvdaRo.StandIn
         public int AddDefaultPort(int portsshape, double xScale, double yScale) => Later<int>(351);
         public int ConnectWithTwoPorts(int portFirst, int portSecond) => Later<int>(352);
         public void FlashShape(int shape, short times) => Display();
-        public int GetMaxUndoActionCount() => Later<int>(354);
-        public int GetMaxRedoActionCount() => Later<int>(355);
-        public void SetMaxUndoActionCount(short Count) => Command(356);
-        public void SetMaxRedoActionCount(short Count) => Command(357);
         public void ChangeRulerUnit(short unit) => Set("RulerUnit", unit);
         public void SelectShape(int shape)
         {
@@ -647,7 +640,6 @@ namespace EvdaRo.StandIn
         public void DoDrawNewBizerLine() => Draw(411);
         public void EnterEditingBack() => Set("EditingBack", (sbyte) 1);
         public void EndEditingBack() => Set("EditingBack", (sbyte) 0);
-        public sbyte IsModified() => Later<sbyte>(414);
         public void DoAutoReroute() => Command(415);
         public int AddSimplePathShape(int xStart, int yStart, int xEnd, int yEnd, short nType) => Add(nType, xStart, yStart, xEnd, yEnd);
         public void EnableFreeFormDrawing(sbyte bEnable) => Set("FreeFormDrawing", bEnable);
@@ -686,19 +678,19 @@ namespace EvdaRo.StandIn
         public sbyte AddDateUserProperty(int shape, int nPropID, DateTime dtTime) => SetValue(shape, "DateTime:" + nPropID, dtTime);
         public sbyte AddColorUserProperty(int shape, int nPropID, int crColor) => SetValue(shape, "Color:" + nPropID, crColor);
         public sbyte AddDWordUserProperty(int shape, int nPropID, int dwData) => SetValue(shape, "DWord:" + nPropID, dwData);
-        public void ChangeShapeBoolWithoutUndo(int shape, int nPropID, sbyte bValue) => SetValue(shape, "Bool:" + nPropID, bValue);
-        public void ChangeShapeStringWithoutUndo(int shape, int nPropID, string strValue) => SetValue(shape, "String:" + nPropID, strValue);
-        public void ChangeShapeIntWithoutUndo(int shape, int nPropID, int nValue) => SetValue(shape, "Int:" + nPropID, nValue);
-        public void ChangeShapeFloatWithoutUndo(int shape, int nPropID, float fValue) => SetValue(shape, "Float:" + nPropID, fValue);
-        public void ChangeShapeDoubleWithoutUndo(int shape, int nPropID, double dValue) => SetValue(shape, "Double:" + nPropID, dValue);
-        public void ChangeShapeDWordWithoutUndo(int shape, int nPropID, int dwValue) => SetValue(shape, "DWord:" + nPropID, dwValue);
-        public void ChangeShapeColorWithoutUndo(int shape, int nPropID, int crColor) => SetValue(shape, "Color:" + nPropID, crColor);
-        public void ChangeShapeDateWithoutUndo(int shape, int nPropID, DateTime dtValue) => SetValue(shape, "DateTime:" + nPropID, dtValue);
+        public void ChangeShapeBoolWithoutUndo(int shape, int nPropID, sbyte bValue) => WithoutUndo(() => SetValue(shape, "Bool:" + nPropID, bValue));
+        public void ChangeShapeStringWithoutUndo(int shape, int nPropID, string strValue) => WithoutUndo(() => SetValue(shape, "String:" + nPropID, strValue));
+        public void ChangeShapeIntWithoutUndo(int shape, int nPropID, int nValue) => WithoutUndo(() => SetValue(shape, "Int:" + nPropID, nValue));
+        public void ChangeShapeFloatWithoutUndo(int shape, int nPropID, float fValue) => WithoutUndo(() => SetValue(shape, "Float:" + nPropID, fValue));
+        public void ChangeShapeDoubleWithoutUndo(int shape, int nPropID, double dValue) => WithoutUndo(() => SetValue(shape, "Double:" + nPropID, dValue));
+        public void ChangeShapeDWordWithoutUndo(int shape, int nPropID, int dwValue) => WithoutUndo(() => SetValue(shape, "DWord:" + nPropID, dwValue));
+        public void ChangeShapeColorWithoutUndo(int shape, int nPropID, int crColor) => WithoutUndo(() => SetValue(shape, "Color:" + nPropID, crColor));
+        public void ChangeShapeDateWithoutUndo(int shape, int nPropID, DateTime dtValue) => WithoutUndo(() => SetValue(shape, "DateTime:" + nPropID, dtValue));
         public int GetLinkCount() => Later<int>(461);
         public int GetLinkAt(int nIndex) => Later<int>(462);
         public int GetSelectedLinkCount() => Later<int>(463);
         public int GetSelectedLinkAt(int index) => Later<int>(464);
-        public void RemoveShapeWithoutUndo(int shape) => Remove(shape);
+        public void RemoveShapeWithoutUndo(int shape) => WithoutUndo(() => Remove(shape));
         public int GetShapeLinksCount(int node) => Later<int>(466);
         public int GetShapeLinksAtIndex(int node, int index) => Later<int>(467);
         public int GetShapeFromLinksCount(int shape) => Later<int>(468);
@@ -721,24 +713,16 @@ namespace EvdaRo.StandIn
         public int AddLinkShapeNoUndo(int FromNode, int ToNode, short LinkType, short arrowtype) => Later<int>(485);
         public void ChangeToolBoxIndexFile(string strNewFile) => Set("ToolBoxIndexFile", strNewFile);
         public void DoShowProtDlg() => Command(487);
-        public int SaveToImage() => Later<int>(488);
-        public int LoadFromImage(int hEmf, int xStart, int yStart) => Later<int>(489);
         public void EndTextBoxEdit() => Command(490);
         public void EndEditBoxEdit() => Command(491);
         public void EndComboBoxEdit() => Command(492);
         public void StartRichTextEdit(int richshape) => Command(493);
-        public int SaveMemory(ref int xlen) => Later<int>(494);
-        public void LoadMemory(int hMem, ref int xlen) => Command(495);
-        public sbyte SaveMemory2(string filename, int pData, int nSize) => Later<sbyte>(496);
-        public int LoadMemory2(string filename, int lpData) => Later<int>(497);
         public void InsertOleShape() => Command(498);
         public void SetCanvasSize(int szWidthPt, int szHeightPt)
         {
             Set("CanvasWidth", szWidthPt);
             Set("CanvasHeight", szHeightPt);
         }
-        public int SaveDocument(string lpszFileName) => Later<int>(500);
-        public int OpenDocument(string lpszFileName) => Later<int>(501);
         public void ShowToolBoxWindow2(int bShow) => ShowToolBoxWindow(Bool(bShow != 0));
         public void RomoveToolBoxPage2(int index) => RomoveToolBoxPage(index);
         public void UpdateAllWindows() => Display();
@@ -756,10 +740,6 @@ namespace EvdaRo.StandIn
             if (Find(shape) != null)
                 Set("Focus", shape);
         }
-        public int ReadFromBlob(int hBlob, int lReservedBytes) => Later<int>(515);
-        public int WriteToBlob(ref int phBlob, int lReservedBytes) => Later<int>(516);
-        public int LoadXdgFromFile(string lpszFileName) => Later<int>(517);
-        public void SaveToXdgFile(string lpszFileName) => Command(518);
         public int FindShapeWithKey1(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key1"));
         public int FindShapeWithKey2(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key2"));
         public int FindShapeWithKey3(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key3"));
@@ -770,7 +750,12 @@ namespace EvdaRo.StandIn
         public void MoveCenterTo(int shape, int xNew, int yNew) => MoveShape(shape, xNew - Center(shape, 0), yNew - Center(shape, 1));
         public void ScaleFromCenter(int shape, double dX, double dY) => ResizeShape(shape, dX, dY, Center(shape, 0), Center(shape, 1));
         public void InitLinkTypeAndArrow(short nLinkType, short nArrowType) => Set("LinkTypeAndArrow", new[] { nLinkType, nArrowType });
-        public int AddShapeWithoutUndo(int shape) => Clone(shape);
+        public int AddShapeWithoutUndo(int shape)
+        {
+            int copy = 0;
+            WithoutUndo(() => copy = Clone(shape));
+            return copy;
+        }
         public int GetCanvasWidth2() => Get<int>("CanvasWidth");
         public int GetCanvasHeight2() => Get<int>("CanvasHeight");
         public int LoadNewTrsFile(string strTrsFile)
