@@ -72,12 +72,6 @@ namespace EvdaRo.StandIn
         {
         }
 
-        T Later<T>(int id)
-        {
-            Command(id);
-            return default;
-        }
-
         int Add(int type, int left, int top, int right, int bottom, params object[] values)
         {
             Changing();
@@ -228,7 +222,6 @@ namespace EvdaRo.StandIn
         public int AddEmfFileShape(int xLeft, int yTop, int xRight, int yBottom, string lpszFileName, string lpszCaption) => Add(9, xLeft, yTop, xRight, yBottom, "FileName", lpszFileName, "Caption", lpszCaption);
         public int AddWmfFileShape(int xLeft, int yTop, int xRight, int yBottom, string lpszFileName, string lpszCaption) => Add(10, xLeft, yTop, xRight, yBottom, "FileName", lpszFileName, "Caption", lpszCaption);
         public int AddShapeByType(int nType, int xLeft, int yTop, int xRight, int yBottom, string lpszFileName) => Add(nType, xLeft, yTop, xRight, yBottom, "FileName", lpszFileName);
-        public int AddCompositeShapeByFile(int xLeft, int xTop, int xRight, int xBottom, string lpszFileName, string lpszCaption) => Add(12, xLeft, xTop, xRight, xBottom, "FileName", lpszFileName, "Caption", lpszCaption);
         public int AddCompositeShapeByID(int xLeft, int yTop, int xRight, int yBottom, int nResId, string lpszCaption) => Add(13, xLeft, yTop, xRight, yBottom, "Caption", lpszCaption);
         public int AddLineShape(int xStart, int yStart, int xEnd, int yEnd, sbyte bArrow) => Add(14, xStart, yStart, xEnd, yEnd);
         public int AddDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) => Add(15, xStart, yStart, xEnd, yEnd);
@@ -292,37 +285,7 @@ namespace EvdaRo.StandIn
         public void DoDrawCornerLink() => Draw(82);
         public void DoDrawBezierLink() => Draw(83);
         public void DoRotate() => Command(84);
-        public void DoRotateLeft() => Command(85);
-        public void DoRotateRight() => Command(86);
-        public void DoFlipHorz() => Command(87);
-        public void DoFlipVert() => Command(88);
-        public void RotateAngle(int nAngle) => Command(89);
         public int GetRotateShapeCount() => shapes.Count(s => Value<int>(s.Handle, "Angle") % 360 != 0);
-        public void Group() => Command(91);
-        public void UnGroup() => Command(92);
-        public sbyte EnableUnGroup() => Later<sbyte>(93);
-        public void DoAlignLeft() => Command(94);
-        public void DoAlignRight() => Command(95);
-        public void DoAlignTop() => Command(96);
-        public void DoAlignBottom() => Command(97);
-        public void DoAlignCenter() => Command(98);
-        public void DoAlignVcenter() => Command(99);
-        public void DoAlignInviewHor() => Command(100);
-        public void DoAlignInviewVer() => Command(101);
-        public void DoSpaceAcross() => Command(102);
-        public void DoSpaceDown() => Command(103);
-        public void DoSizeWidth() => Command(104);
-        public void DoSizeHeight() => Command(105);
-        public void DoSizeAll() => Command(106);
-        public void DoLockcomp() => Command(107);
-        public void DoUnlockcomp() => Command(108);
-        public void DoMoveForward() => Command(109);
-        public void DoMoveBack() => Command(110);
-        public void DoMoveBackward() => Command(111);
-        public void DoCmdNudgeleft() => Command(112);
-        public void DoCmdNudgeright() => Command(113);
-        public void DoCmdNudgetop() => Command(114);
-        public void DoCmdNudgebottom() => Command(115);
         public void DoCmdAutoPan() => Command(116);
         public int GetTotalSelect() => selection.Count;
         public void DoEditSpot() => Command(118);
@@ -332,7 +295,6 @@ namespace EvdaRo.StandIn
         public void UpdateScrollSize() => Display();
         public void DoTabOrder() => Command(123);
         public int HitTest(int xPoint, int yPoint) => Top.FindLast(s => Holds(s, xPoint, yPoint))?.Handle ?? 0;
-        public int HitTestPort(int xPoint, int yPoint) => Later<int>(127);
         public int GetCompsCount() => Top.Count;
         public void SetPagePosition(int xLeft, int yTop, int xRight, int yBottom) => Set("PagePosition", new[] { xLeft, yTop, xRight, yBottom });
         public void ChangePositionWithPages(int nHorzPages, int nVertPages) => Set("PositionWithPages", new[] { nHorzPages, nVertPages });
@@ -406,8 +368,6 @@ namespace EvdaRo.StandIn
         public void DoPageSetup() => Command(192);
         public sbyte IsEditSpots() => Is(118);
         public void DoShowCompsSelectDlg() => Command(194);
-        public int GetTotalGroupShapes() => Later<int>(195);
-        public void DoMoveFront() => Command(196);
         public sbyte IsTabOrder() => Is(123);
         public int GetDrawType() => drawType;
         public void DoDrawCustomShapeID(int nResId) => Draw(199);
@@ -428,7 +388,6 @@ namespace EvdaRo.StandIn
         public int GetSnapAngle() => Get<int>("SnapAngle");
         public void SetPrimarySelectionColor(int crColor) => Set("PrimarySelectionColor", crColor);
         public void SetSecondarySelectionColor(int crColor) => Set("SecondarySelectionColor", crColor);
-        public void AddShapePort(double dScaleX, double dScaleY) => Command(217);
         public void DoDrawMultiSelect() => Draw(218);
         public int AddArcLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) => Add(219, xStart, yStart, xEnd, yEnd);
         public int AddTabShape(int nLeft, int nTop, int nRight, int nBottom, int nRows, int nCols, sbyte bFixRows, sbyte bFixCols, sbyte bShowGridLine) => Add(220, nLeft, nTop, nRight, nBottom);
@@ -469,13 +428,9 @@ namespace EvdaRo.StandIn
         public void DoDrawVertDimline() => Draw(257);
         public void DoDrawRadiusDimline() => Draw(258);
         public void DoDrawExtLine() => Draw(259);
-        public void DoReverseOrder() => Command(260);
-        public void DoInfrontShape() => Command(261);
-        public void DoBehindShape() => Command(262);
         public sbyte IsRulerVisible() => Get<sbyte>("Rulers");
         public void ShowRulers(sbyte bVisible) => Set("Rulers", bVisible);
         public void SetRulerUnit(short nType) => Set("RulerUnit", nType);
-        public void DoPutShapeToBack() => Command(266);
         public void DoFoPolyInsertpoint() => Command(267);
         public sbyte IsAllowInsertPoint() => Is(267);
         public void DoFoPolyDeletepoint() => Command(269);
@@ -512,7 +467,6 @@ namespace EvdaRo.StandIn
         public void DoShearFree() => Command(300);
         public sbyte IsAllowShearFree() => Is(300);
         public sbyte IsEllipseSelectMode() => Is(279);
-        public void ConnectSelectShapes() => Command(303);
         public void DoGenCreateLink() => Command(304);
         public void AddToSelection(int shape)
         {
@@ -529,9 +483,7 @@ namespace EvdaRo.StandIn
         public DateTime GetShapeDateTimeProp(int shape, int nPropID) => Value<DateTime>(shape, "DateTime:" + nPropID);
         public int GetShapeColorProp(int shape, int nPropID) => Value<int>(shape, "Color:" + nPropID);
         public int GetShapeDwordProp(int shape, int nPropID) => Value<int>(shape, "DWord:" + nPropID);
-        public int ConnectTwoShapes(int shapefirst, int shapesecond) => Later<int>(316);
         public sbyte IsStaticShape(int shape) => Bool(Find(shape)?.Type == 4);
-        public sbyte IsShapeLinked(int shape) => Later<sbyte>(318);
         public int GetBoundXPos(int shape) => Bound(shape, s => Math.Min(s.Left, s.Right));
         public int GetBoundYPos(int shape) => Bound(shape, s => Math.Min(s.Top, s.Bottom));
         public int GetBoundWidth(int shape) => Bound(shape, s => Math.Abs(s.Right - s.Left));
@@ -546,26 +498,12 @@ namespace EvdaRo.StandIn
         public sbyte IsShapeClosed(int shape) => Bool(Array.IndexOf(ClosedTypes, GetShapeType(shape)) >= 0);
         public void SetWithLabelShow(int shape, sbyte allow) => SetShapeWithLabelShow(shape, allow);
         public void SetWithLabelEditing(int shape, sbyte allow) => SetShapeWithLabelEditing(shape, allow);
-        public sbyte IsLinkShape(int shape) => Later<sbyte>(333);
-        public sbyte IsCompositeShape(int shape) => Later<sbyte>(334);
-        public sbyte IsGroupShape(int shape) => Later<sbyte>(335);
         public sbyte IsKindShape(int shape, int Type) => Bool(Find(shape)?.Type == Type);
         public int GetSelectionCount() => selection.Count;
         public int GetSelection(int index) => index >= 0 && index < selection.Count ? selection[index] : 0;
         public int GetShapeAt(int index) => At(Top, index);
-        public int GetCompositeShapeChildCount(int shapecomposite) => Later<int>(340);
-        public int GetCompositeShapeAt(int compositeshape, int index) => Later<int>(341);
-        public int GetPortsShapePortCount(int portsshape) => Later<int>(342);
-        public int GetPortsShapePortShapeAt(int portsshape, int index) => Later<int>(343);
-        public int GetPortLinkCount(int portshape) => Later<int>(344);
-        public int GetPortLinkShapeAt(int portshape, int index) => Later<int>(345);
-        public int GetLinkFromShape(int link) => Later<int>(346);
-        public int GetLinkToShape(int link) => Later<int>(347);
         public void RemoveCurShapeToSelection(int shape) => selection.Remove(shape);
         public sbyte IsShapeSelected(int shape) => Bool(selection.Contains(shape));
-        public sbyte IsPortShape(int shape) => Later<sbyte>(350);
-        public int AddDefaultPort(int portsshape, double xScale, double yScale) => Later<int>(351);
-        public int ConnectWithTwoPorts(int portFirst, int portSecond) => Later<int>(352);
         public void FlashShape(int shape, short times) => Display();
         public void ChangeRulerUnit(short unit) => Set("RulerUnit", unit);
         public void SelectShape(int shape)
@@ -573,14 +511,7 @@ namespace EvdaRo.StandIn
             if (Find(shape) != null)
                 Select(new[] { Find(shape) });
         }
-        public int GetBackgroundShapeCount() => Later<int>(360);
-        public int GetBackShapeAt(int index) => Later<int>(361);
-        public void AddShapeToBack(int shape) => Command(362);
-        public void RemoveShapeFromBack(int shape) => Command(363);
-        public void RemoveAllShapesFromBack() => Command(364);
-        public int FindShapeWithNameFromBack(string Name) => Later<int>(365);
         public int CloneShape(int shape) => Clone(shape);
-        public void RemoveAllPorts(int portsshape) => Command(367);
         public int GetShapePointCount(int shape) => (Find(shape)?.Points.Count ?? 0) / 2;
         public int GetShapePointXAt(int shape, int index) => Point(shape, index, 0);
         public int GetShapePointYAt(int shape, int index) => Point(shape, index, 1);
@@ -603,14 +534,8 @@ namespace EvdaRo.StandIn
         public int FOLPtoDPY(int yInput) => yInput * GetZoomPercent() / 100;
         public void EnableUniqueCaption(sbyte bEnable) => Set("UniqueCaption", bEnable);
         public void EnableUniqueName(sbyte bEnable) => Set("UniqueName", bEnable);
-        public int GetPortParentShape(int portshape) => Later<int>(386);
         public int CreateShape(short nType, int xLeft, int yTop, int xRight, int yBottom, string lpszFileName) => Add(nType, xLeft, yTop, xRight, yBottom, "FileName", lpszFileName);
-        public void AddListField(int listshape, short index, sbyte bshowleftport, sbyte bshowrightport, string strfield) => Command(388);
         public void UpdateShapeGeo(int shape) => Display();
-        public int FindPortFromIndex(int listshape, short index, sbyte bLeftPort) => Later<int>(390);
-        public int LinkTwoField(int FromPort, int ToPort) => Later<int>(391);
-        public int GetFieldCountOfListCtrl(int listshape) => Later<int>(392);
-        public string GetFieldCaption(int listshape, short index) => Later<string>(393);
         public void DoDrawImageNode(object iPictureDisp)
         {
             Set("Picture", iPictureDisp);
@@ -623,8 +548,6 @@ namespace EvdaRo.StandIn
             return shape;
         }
         public void EnableContinueDraw(sbyte bEnable) => Set("ContinueDraw", bEnable);
-        public void DoMakeSubgraph() => Command(397);
-        public void UnGroupSubgraph() => Command(398);
         public void DoVCPrintPreview() => Command(399);
         public void ChangeToolBoxBackColor(int crFirst, int crLast) => Set("ToolBoxBackColor", new[] { crFirst, crLast });
         public sbyte GetModelBoolProp(int nPropID) => Get<sbyte>("Bool:" + nPropID);
@@ -666,8 +589,6 @@ namespace EvdaRo.StandIn
         public int MAddBezierLineShape(string strCaption) => AddPoints(438, strCaption);
         public int MAddCloseBezierLineShape(string strCaption) => AddPoints(439, strCaption);
         public int MAddExtBezierLineShape(string strCaption) => AddPoints(440, strCaption);
-        public void MAddLinkShape(short nLinkType, int FromPort, int ToPort, short arrowtype) => Command(441);
-        public int GetShapeCenterPort(int shape) => Later<int>(442);
         public void SetApplicationName(string pszAppName) => Set("ApplicationName", pszAppName);
         public sbyte FindShapeWithinDataModel(int shape) => Bool(Find(shape) != null);
         public sbyte AddBoolUserProperty(int shape, int nPropID, sbyte bValue) => SetValue(shape, "Bool:" + nPropID, bValue);
@@ -686,31 +607,8 @@ namespace EvdaRo.StandIn
         public void ChangeShapeDWordWithoutUndo(int shape, int nPropID, int dwValue) => WithoutUndo(() => SetValue(shape, "DWord:" + nPropID, dwValue));
         public void ChangeShapeColorWithoutUndo(int shape, int nPropID, int crColor) => WithoutUndo(() => SetValue(shape, "Color:" + nPropID, crColor));
         public void ChangeShapeDateWithoutUndo(int shape, int nPropID, DateTime dtValue) => WithoutUndo(() => SetValue(shape, "DateTime:" + nPropID, dtValue));
-        public int GetLinkCount() => Later<int>(461);
-        public int GetLinkAt(int nIndex) => Later<int>(462);
-        public int GetSelectedLinkCount() => Later<int>(463);
-        public int GetSelectedLinkAt(int index) => Later<int>(464);
         public void RemoveShapeWithoutUndo(int shape) => WithoutUndo(() => Remove(shape));
-        public int GetShapeLinksCount(int node) => Later<int>(466);
-        public int GetShapeLinksAtIndex(int node, int index) => Later<int>(467);
-        public int GetShapeFromLinksCount(int shape) => Later<int>(468);
-        public int GetShapeFromLinksAtIndex(int node, int index) => Later<int>(469);
-        public int GetShapeToLinksCount(int shape) => Later<int>(470);
-        public int GetShapeToLinksAtIndex(int node, int index) => Later<int>(471);
-        public int GetDirectLinkedShapeCount(int node) => Later<int>(472);
-        public int GetDirectLinkedShapeAt(int node, int index) => Later<int>(473);
-        public int GetDirectLinkedFromShapeCount(int node) => Later<int>(474);
-        public int GetDirectLinkedFromShapeAt(int node, int index) => Later<int>(475);
-        public int GetDirectLinkedToShapeCount(int node) => Later<int>(476);
-        public int GetDirectLinkedToShapeAt(int node, int index) => Later<int>(477);
-        public int GetAllLinkedShapeCount(int node) => Later<int>(478);
-        public int GetAllLinkedShapeAt(int node, int index) => Later<int>(479);
-        public int GetAllLinkedFromShapeAt(int node, int index) => Later<int>(480);
-        public int GetAllLinkedFromShapeCount(int node) => Later<int>(481);
-        public int GetAllLinkedToShapeCount(int node) => Later<int>(482);
-        public int GetAllLinkedToShapeAt(int node, int index) => Later<int>(483);
         public int GetFocusShape() => Get<int>("Focus");
-        public int AddLinkShapeNoUndo(int FromNode, int ToNode, short LinkType, short arrowtype) => Later<int>(485);
         public void ChangeToolBoxIndexFile(string strNewFile) => Set("ToolBoxIndexFile", strNewFile);
         public void DoShowProtDlg() => Command(487);
         public void EndTextBoxEdit() => Command(490);
@@ -743,9 +641,6 @@ namespace EvdaRo.StandIn
         public int FindShapeWithKey1(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key1"));
         public int FindShapeWithKey2(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key2"));
         public int FindShapeWithKey3(string strKey) => FindShape(s => strKey == Value<string>(s.Handle, "Key3"));
-        public int FindShapeWithKeyInComp1(int compshape, string strKey) => Later<int>(522);
-        public int FindShapeWithKeyInComp2(int compshape, string strKey) => Later<int>(523);
-        public int FindShapeWithKeyInComp3(int compshape, string strKey) => Later<int>(524);
         public void RotateFromCenter(int shape, short angle) => RotateShape(shape, angle, 0, 0);
         public void MoveCenterTo(int shape, int xNew, int yNew) => MoveShape(shape, xNew - Center(shape, 0), yNew - Center(shape, 1));
         public void ScaleFromCenter(int shape, double dX, double dY) => ResizeShape(shape, dX, dY, Center(shape, 0), Center(shape, 1));
