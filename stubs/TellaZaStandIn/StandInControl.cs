@@ -355,6 +355,7 @@ namespace EvdaRo.StandIn
         public int GetUserData(int shape) => Value<int>(shape, "UserData");
         public void MoveShape(int shape, int nxOffset, int nyOffset) => Map(shape, x => x + nxOffset, y => y + nyOffset);
         public void ResizeShape(int shape, double dScaleX, double dScaleY, double dOX, double dOY) => Map(shape, x => (int) Math.Round(dOX + (x - dOX) * dScaleX), y => (int) Math.Round(dOY + (y - dOY) * dScaleY));
+        /// <summary>Rotation is kept as the shape's angle; its box stays.</summary>
         public void RotateShape(int shape, int nAngle, double dOX, double dOY) => SetValue(shape, "Angle", Value<int>(shape, "Angle") + nAngle);
         public void PositionShape(int shape, int xLeft, int yTop, int xRight, int yBottom)
         {
@@ -364,6 +365,7 @@ namespace EvdaRo.StandIn
         }
         public int GetCurrentSelectShape() => selection.LastOrDefault();
         public int FindShapeByCaption(string lpszCaption) => FindShape(s => lpszCaption == Value<string>(s.Handle, "Caption"));
+        /// <summary>A shape's name is the caption it was made with.</summary>
         public int FindShapeByName(string lpszName) => FindShapeByCaption(lpszName);
         public void DoPageSetup() => Command(192);
         public sbyte IsEditSpots() => Is(118);
@@ -488,6 +490,7 @@ namespace EvdaRo.StandIn
         public int GetBoundYPos(int shape) => Bound(shape, s => Math.Min(s.Top, s.Bottom));
         public int GetBoundWidth(int shape) => Bound(shape, s => Math.Abs(s.Right - s.Left));
         public int GetBoundHeight(int shape) => Bound(shape, s => Math.Abs(s.Bottom - s.Top));
+        /// <summary>The stand-in snaps nothing: a shape's snap box is its bound box.</summary>
         public int GetSnapXPos(int shape) => GetBoundXPos(shape);
         public int GetSnapYPos(int shape) => GetBoundYPos(shape);
         public int GetSnapWidth(int shape) => GetBoundWidth(shape);
@@ -627,6 +630,7 @@ namespace EvdaRo.StandIn
         public int GetShapeType(int shape) => Find(shape)?.Type ?? 0;
         public string GetCurrentText(int shape) => Value<string>(shape, "Text") ?? "";
         public void SetCurrentText(int shape, string sText) => SetValue(shape, "Text", sText);
+        /// <summary>The stand-in's form shapes are its tables (AddTabShape).</summary>
         public int IsEFormShape(int shape) => Bool(Find(shape)?.Type == 220);
         public int GetEFormFocusShape() => IsEFormShape(GetFocusShape()) != 0 ? GetFocusShape() : 0;
         public void SetMarqueeShapeSpeed(int marqueeshape, short speedtime) => SetValue(marqueeshape, "MarqueeSpeed", speedtime);
@@ -666,10 +670,12 @@ namespace EvdaRo.StandIn
         public int IsAllowBendFree() => Is(537);
         public short GetSubPathCount(int pathshape) => (short) Math.Min(1, GetShapePointCount(pathshape));
         public short GetPointCountSubPath(int pathshape, short segment) => (short) (segment == 0 ? GetShapePointCount(pathshape) : 0);
+        /// <summary>A path is one segment of points, each of the type of the path that was made.</summary>
         public short GetSegmentType(int pathshape, short segment, short ptIndex) => (short) (segment == 0 && ptIndex >= 0 && ptIndex < GetShapePointCount(pathshape) ? GetShapeType(pathshape) : 0);
         public void SelectNewShape(int shape) => SelectShape(shape);
         public void SetAllowHoleLink(int bEnable) => Set("AllowHoleLink", bEnable);
         public void DoShowKeyDlg() => Command(544);
+        /// <summary>The stand-in's drawing has one unit: values are already logical.</summary>
         public double ConvertToMapLog(double dConvertValue, short nUnit, int bVert) => dConvertValue;
         public double GetGaugeCurrentValue(int shape) => Value<double>(shape, "GaugeCurrentValue");
         public void SetGaugeCurrentValue(int shape, double dValue) => SetValue(shape, "GaugeCurrentValue", dValue);
@@ -700,6 +706,7 @@ namespace EvdaRo.StandIn
         public void ShowToolBar(sbyte bShow) => Set("ToolBar", bShow);
         public void DoExportNetList(string lpszFile) => Command(567);
         public void AboutBox() => Command(-552);
+        /// <summary>The stand-in has no window: 0.</summary>
         public int GetHandle() => 0;
     }
 }
