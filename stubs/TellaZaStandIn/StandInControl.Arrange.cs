@@ -58,8 +58,6 @@ namespace EvdaRo.StandIn
                     GetBoundHeight(height ? selection[0] : shape))));
         }
 
-        void EachSelected(Action<int> change) => Change(() => selection.ForEach(change));
-
         /// <summary>Puts the top-level shapes in a new z-order (back to front).</summary>
         void Restack(Func<List<Shape>, IEnumerable<Shape>> order)
         {

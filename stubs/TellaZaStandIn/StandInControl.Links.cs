@@ -17,6 +17,10 @@ namespace EvdaRo.StandIn
 
         List<Shape> Back => shapes.FindAll(s => s.Back);
 
+        List<Shape> SelectedLinks => Links.FindAll(l => selection.Contains(l.Handle));
+
+        List<Shape> PortLinks(int port) => Links.FindAll(l => l.From == port || l.To == port);
+
         List<Shape> Ports(int shape) => shapes.FindAll(s => s.Parent == shape && IsPortShape(s.Handle) != 0);
 
         List<Shape> Children(int shape) => shapes.FindAll(s => s.Parent == shape && IsPortShape(s.Handle) == 0);
@@ -134,12 +138,12 @@ namespace EvdaRo.StandIn
         public sbyte IsShapeLinked(int shape) => Bool(LinksOf(shape, true, true).Count > 0);
         public int GetLinkCount() => Links.Count;
         public int GetLinkAt(int nIndex) => At(Links, nIndex);
-        public int GetSelectedLinkCount() => Links.Count(l => selection.Contains(l.Handle));
-        public int GetSelectedLinkAt(int index) => At(Links.FindAll(l => selection.Contains(l.Handle)), index);
+        public int GetSelectedLinkCount() => SelectedLinks.Count;
+        public int GetSelectedLinkAt(int index) => At(SelectedLinks, index);
         public int GetLinkFromShape(int link) => IsLinkShape(link) != 0 ? Node(Find(link).From) : 0;
         public int GetLinkToShape(int link) => IsLinkShape(link) != 0 ? Node(Find(link).To) : 0;
-        public int GetPortLinkCount(int portshape) => Links.Count(l => l.From == portshape || l.To == portshape);
-        public int GetPortLinkShapeAt(int portshape, int index) => At(Links.FindAll(l => l.From == portshape || l.To == portshape), index);
+        public int GetPortLinkCount(int portshape) => PortLinks(portshape).Count;
+        public int GetPortLinkShapeAt(int portshape, int index) => At(PortLinks(portshape), index);
         public int GetShapeLinksCount(int node) => LinksOf(node, true, true).Count;
         public int GetShapeLinksAtIndex(int node, int index) => At(LinksOf(node, true, true), index);
         public int GetShapeFromLinksCount(int shape) => LinksOf(shape, true, false).Count;
@@ -160,7 +164,7 @@ namespace EvdaRo.StandIn
         public int GetAllLinkedToShapeAt(int node, int index) => At(Linked(node, false, true, true), index);
 
         public int AddDefaultPort(int portsshape, double xScale, double yScale) => Port(351, portsshape, xScale, yScale);
-        public void AddShapePort(double dScaleX, double dScaleY) => Change(() => selection.ForEach(shape => Port(217, shape, dScaleX, dScaleY)));
+        public void AddShapePort(double dScaleX, double dScaleY) => EachSelected(shape => Port(217, shape, dScaleX, dScaleY));
         public sbyte IsPortShape(int shape) => Bool(Array.IndexOf(PortTypes, GetShapeType(shape)) >= 0);
         public int GetPortsShapePortCount(int portsshape) => Ports(portsshape).Count;
         public int GetPortsShapePortShapeAt(int portsshape, int index) => At(Ports(portsshape), index);

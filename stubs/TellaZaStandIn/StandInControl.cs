@@ -59,7 +59,9 @@ namespace EvdaRo.StandIn
             return 1;
         }
 
-        void SetSelected(string key, object value) => Change(() => selection.ForEach(shape => SetValue(shape, key, value)));
+        void EachSelected(Action<int> change) => Change(() => selection.ForEach(change));
+
+        void SetSelected(string key, object value) => EachSelected(shape => SetValue(shape, key, value));
 
         void Command(int id) => command = id;
 
