@@ -28,7 +28,7 @@ namespace EvdaRo.StandIn
         void Align(int edge, int? target = null)
         {
             if (selection.Count > 0)
-                Change(() => selection.ForEach(shape => MoveEdge(shape, edge, target ?? Edge(selection[0], edge))));
+                EachSelected(shape => MoveEdge(shape, edge, target ?? Edge(selection[0], edge)));
         }
 
         /// <summary>Spreads the selected shapes between the outer two with equal gaps along the axis (0: x, 1: y).</summary>
@@ -54,8 +54,7 @@ namespace EvdaRo.StandIn
         void SameSize(bool width, bool height)
         {
             if (selection.Count > 0)
-                Change(() => selection.ForEach(shape => SetShapeDimension(shape, GetBoundWidth(width ? selection[0] : shape),
-                    GetBoundHeight(height ? selection[0] : shape))));
+                EachSelected(shape => SetShapeDimension(shape, GetBoundWidth(width ? selection[0] : shape), GetBoundHeight(height ? selection[0] : shape)));
         }
 
         /// <summary>Puts the top-level shapes in a new z-order (back to front).</summary>

@@ -222,7 +222,7 @@ namespace EvdaRo.StandIn
         }
 
         public void AddShapeToBack(int shape) => MoveToBack(shape);
-        public void DoPutShapeToBack() => Change(() => selection.ToList().ForEach(MoveToBack));
+        public void DoPutShapeToBack() => EachSelected(MoveToBack);
         public void RemoveShapeFromBack(int shape) => Back.FindAll(s => s.Handle == shape).ForEach(s => Remove(s.Handle));
         public void RemoveAllShapesFromBack() => Change(() => Back.ForEach(s => Remove(s.Handle)));
         public int GetBackgroundShapeCount() => Back.Count;
