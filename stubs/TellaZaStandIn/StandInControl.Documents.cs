@@ -75,15 +75,15 @@ namespace EvdaRo.StandIn
             return Save(shapes);
         }
 
-        /// <summary>Replaces the drawing by a saved one; false when there is none.</summary>
+        /// <summary>Replaces the drawing by a saved one; false when there is none and the drawing stays.</summary>
         bool Replace(byte[] drawing)
         {
-            if (drawing == null)
+            if (drawing == null || !(Load(drawing) is List<Shape> copies))
                 return false;
             Change(() =>
             {
                 ClearAll();
-                AddCopies(Load(drawing), 0, 0);
+                AddCopies(copies, 0, 0);
             });
             return true;
         }
@@ -92,7 +92,15 @@ namespace EvdaRo.StandIn
 
         bool SaveTo(string file)
         {
-            File.WriteAllBytes(file, Saved());
+            try
+            {
+                File.WriteAllBytes(file, Save(shapes));
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            {
+                return false;
+            }
+            modified = false;
             return true;
         }
 
@@ -160,7 +168,7 @@ namespace EvdaRo.StandIn
         public int LoadFromImage(int hEmf, int xStart, int yStart)
         {
             byte[] image = Block(hEmf);
-            return image == null ? 0 : AddCopies(Load(image), xStart, yStart).Count;
+            return image != null && Load(image) is List<Shape> copies ? AddCopies(copies, xStart, yStart).Count : 0;
         }
 
         public void SetModifiedFlag(sbyte bFlag) => modified = bFlag != 0;

@@ -215,8 +215,8 @@ namespace EvdaRo.StandIn
             Change(() =>
             {
                 composite = Add(12, xLeft, xTop, xRight, xBottom, "FileName", lpszFileName, "Caption", lpszCaption);
-                if (File.Exists(lpszFileName))
-                    AddCopies(Load(File.ReadAllBytes(lpszFileName)), xLeft, xTop).ForEach(child => Find(child).Parent = composite);
+                if (File.Exists(lpszFileName) && Load(File.ReadAllBytes(lpszFileName)) is List<Shape> copies)
+                    AddCopies(copies, xLeft, xTop).ForEach(child => Find(child).Parent = composite);
             });
             return composite;
         }

@@ -178,7 +178,18 @@ namespace EvdaRo.StandIn
             return stream.ToArray();
         }
 
-        static List<Shape> Load(byte[] bytes) => (List<Shape>) Serializer.ReadObject(new MemoryStream(bytes));
+        /// <summary>The records saved in bytes; null when the bytes are not a saved drawing.</summary>
+        static List<Shape> Load(byte[] bytes)
+        {
+            try
+            {
+                return (List<Shape>) Serializer.ReadObject(new MemoryStream(bytes));
+            }
+            catch (Exception e) when (e is SerializationException || e is System.Xml.XmlException)
+            {
+                return null;
+            }
+        }
 
         /// <summary>A shape followed by its ports and children.</summary>
         List<Shape> Tree(Shape s)

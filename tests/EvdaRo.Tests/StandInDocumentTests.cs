@@ -50,6 +50,11 @@ namespace EvdaRo.Tests
 
             Assert.Equal(0, opened.Read(file + ".missing"));
             AssertSameDrawing(written, opened);
+
+            string text = TempFile();
+            File.WriteAllText(text, "not a drawing");
+            Assert.Equal(new[] { 0, 0 }, new[] { opened.Read(text), opened.OpenDocument(text) });
+            AssertSameDrawing(written, opened);
         }
 
         [Fact]
@@ -128,6 +133,9 @@ namespace EvdaRo.Tests
             control.SaveToXdgFile(TempFile());
             Assert.Equal(0, control.IsModified());
             control.SetModifiedFlag(1);
+            Assert.Equal(1, control.GetModifiedFlag());
+
+            Assert.Equal(0, control.SaveDocument(Path.Combine(TempFile(), "missing")));
             Assert.Equal(1, control.GetModifiedFlag());
         }
 

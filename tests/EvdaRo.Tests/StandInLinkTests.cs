@@ -1,3 +1,4 @@
+using System.IO;
 using EvdaRo;
 using Xunit;
 using static EvdaRo.Tests.StandInControlTests;
@@ -61,6 +62,10 @@ namespace EvdaRo.Tests
             control.UnGroup();
             Assert.Equal(new[] { a, b, 0 }, new[] { control.GetShapeAt(0), control.GetShapeAt(1), control.GetTotalGroupShapes() });
             Assert.Equal(2, control.GetSelectionCount());
+
+            string text = Path.GetTempFileName();
+            File.WriteAllText(text, "not a drawing");
+            Assert.Equal(12, control.GetShapeType(control.AddCompositeShapeByFile(0, 0, 10, 10, text, "")));
         }
 
         [Fact]
