@@ -19,21 +19,23 @@ namespace EvdaRo.StandIn
         bool modified;
         int withoutUndo;
 
-        /// <summary>Before a change: sets the modified flag and keeps a copy of the drawing to undo it.</summary>
-        void Changing()
+        /// <summary>For a change: sets the modified flag and keeps the drawing before it (the copy given, else the drawing now) to undo it.</summary>
+        void Changing(byte[] copy = null)
         {
             modified = true;
             if (withoutUndo > 0)
                 return;
-            Keep(undo, GetMaxUndoActionCount());
+            Keep(undo, GetMaxUndoActionCount(), copy);
             redo.Clear();
         }
 
-        /// <summary>A change of many steps: one copy to undo it, kept first.</summary>
+        /// <summary>A change of many steps: one copy to undo it, kept when the drawing changed.</summary>
         void Change(Action change)
         {
-            Changing();
+            byte[] before = Save(shapes);
             WithoutUndo(change);
+            if (!before.SequenceEqual(Save(shapes)))
+                Changing(before);
         }
 
         void WithoutUndo(Action change)
@@ -49,10 +51,10 @@ namespace EvdaRo.StandIn
             }
         }
 
-        /// <summary>Keeps a copy of the drawing, at most max of them (0: no limit).</summary>
-        void Keep(List<byte[]> copies, int max)
+        /// <summary>Keeps a copy of the drawing (or the copy given), at most max of them (0: no limit).</summary>
+        void Keep(List<byte[]> copies, int max, byte[] copy = null)
         {
-            copies.Add(Save(shapes));
+            copies.Add(copy ?? Save(shapes));
             while (max > 0 && copies.Count > max)
                 copies.RemoveAt(0);
         }

@@ -87,7 +87,7 @@ namespace EvdaRo.StandIn
         int AddPoints(int type, string caption)
         {
             int shape = Add(type, 0, 0, 0, 0, "Caption", caption);
-            EditPoints(shape, 0, 0, p => p.AddRange(points));
+            WithoutUndo(() => EditPoints(shape, 0, 0, p => p.AddRange(points)));
             return shape;
         }
 

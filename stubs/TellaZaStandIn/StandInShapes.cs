@@ -11,7 +11,7 @@ namespace EvdaRo.StandIn
         public shape Add(int ShapeType, int Left, int Top, int Right, int Bottom) =>
             control.Convert(control.AddShapeByType(ShapeType, Left, Top, Right, Bottom, ""));
 
-        public void Delete() => control.RemoveSelection();
+        public void Delete() => control.Clear();
 
         public void SelectAll() => control.SelectAll();
     }

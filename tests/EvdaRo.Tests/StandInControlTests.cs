@@ -202,6 +202,8 @@ namespace EvdaRo.Tests
             Assert.Equal(2, control.GetSelectionCount());
             shapes.Delete();
             Assert.Equal(0, control.GetCompsCount());
+            control.Undo();
+            Assert.Equal(2, control.GetCompsCount());
         }
 
         internal static int[] Box(TellaZa control, int shape) =>

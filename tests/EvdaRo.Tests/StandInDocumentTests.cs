@@ -84,6 +84,7 @@ namespace EvdaRo.Tests
             control.Undo();
             Assert.Equal(new[] { 0, 0, 10, 10 }, Box(control, shape));
             control.Undo();
+            control.Clear();
             Assert.Equal(0, control.GetCompsCount());
             Assert.Equal(new sbyte[] { 0, 1 }, new[] { control.CanUndo(), control.CanRedo() });
 
@@ -98,6 +99,12 @@ namespace EvdaRo.Tests
             other.RemoveShapeWithoutUndo(other.AddShapeWithoutUndo(kept));
             other.Undo();
             Assert.Equal(new[] { 0, 0 }, new[] { other.GetCompsCount(), other.CanUndo() });
+
+            TellaZa polyline = NewControl();
+            polyline.MAddPtToAry(1, 2);
+            polyline.AddPolylineShape("");
+            polyline.Undo();
+            Assert.Equal(new[] { 0, 0 }, new[] { polyline.GetCompsCount(), polyline.CanUndo() });
         }
 
         [Fact]
