@@ -113,7 +113,7 @@ namespace EvdaRo.StandIn
             return s == null ? 0 : part(s);
         }
 
-        int Center(int shape, int axis) => Bound(shape, s => axis == 0 ? (s.Left + s.Right) / 2 : (s.Top + s.Bottom) / 2);
+        int Center(int shape, int axis) => Bound(shape, s => (int) Math.Round(axis == 0 ? (s.Left + s.Right) / 2.0 : (s.Top + s.Bottom) / 2.0));
 
         static bool Holds(Shape s, int x, int y) =>
             Math.Min(s.Left, s.Right) <= x && x <= Math.Max(s.Left, s.Right) && Math.Min(s.Top, s.Bottom) <= y && y <= Math.Max(s.Top, s.Bottom);

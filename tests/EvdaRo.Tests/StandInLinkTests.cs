@@ -38,6 +38,9 @@ namespace EvdaRo.Tests
 
             control.RemoveShape(b);
             Assert.Equal(new[] { 0, 0 }, new[] { control.GetLinkCount(), control.GetPortLinkCount(portA) });
+
+            int odd = control.AddRectShape(10, 10, 111, 61, "odd");
+            Assert.Equal(control.AddDefaultPort(odd, 0.5, 0.5), control.GetShapeCenterPort(odd));
         }
 
         [Fact]
