@@ -10,7 +10,7 @@ namespace EvdaRo
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DTellaZaEvents_Event
     {
     }
@@ -18,7 +18,7 @@ namespace EvdaRo
     /// <summary>
     /// The control's source (event) interface. An int named shape, link or port is a handle.
     /// </summary>
-    [ComImport, Guid("C9ABAC33-9B79-4416-80FA-FED5A755F4DB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("C9ABAC33-9B79-4416-80FA-FED5A755F4DB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DTellaZaEvents
     {
         [DispId(1), PreserveSig]

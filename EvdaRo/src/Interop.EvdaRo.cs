@@ -9,7 +9,7 @@ namespace EvdaRo
     /// Runtime-callable wrapper for the COM coclass with this CLSID; instances are created and
     /// released through COM, so the Guid must match the registered component exactly.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("0034518C-04F7-11E1-962F-00FF8A2F9C5B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("0034518C-04F7-11E1-962F-00FF8A2F9C5B")]
     public class ShapeRangeClass : IXDShapeRange, EvdaRo.ShapeRange
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace EvdaRo
         public virtual extern shape Item([In] int index);
     }
 
-    [ComImport, Guid("606F9C7E-04F6-11E1-962F-00FF8A2F9C5B"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("606F9C7E-04F6-11E1-962F-00FF8A2F9C5B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ShapesClass : IXDShapes, EvdaRo.Shapes
     {
         [DispId(0x7cc), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]

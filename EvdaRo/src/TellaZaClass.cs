@@ -5,7 +5,7 @@ namespace EvdaRo
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B77574A3-0561-4F49-9EAE-861B78F91FFE")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)34)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfaces("EvdaRo._DTellaZaEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TellaZaClass : EvdaRo._DTellaZa, EvdaRo.TellaZa, EvdaRo._DTellaZaEvents_Event

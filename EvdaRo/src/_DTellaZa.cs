@@ -7,7 +7,7 @@ namespace EvdaRo
     /// The control's dispatch interface: every TellaZaClass member in the same order, with the same
     /// DispIds and marshalling, since calls are routed through this interface.
     /// </summary>
-    [ComImport, Guid("41A449EB-E96E-4925-BC9F-E94BECBA0F50"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("41A449EB-E96E-4925-BC9F-E94BECBA0F50"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DTellaZa
     {
         [DispId(3), PreserveSig]
