@@ -63,7 +63,7 @@ namespace AxEvdaRo
         {
             try
             {
-                this.ocx = ((EvdaRo._DTellaZa)(this.GetOcx()));
+                this.ocx = (EvdaRo._DTellaZa)this.GetOcx();
             }
             catch (System.Exception)
             {
@@ -72,7 +72,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnActionDone(object sender, _DTellaZaEvents_ActionDoneEvent e)
         {
-            if ((this.ActionDone != null))
+            if (this.ActionDone != null)
             {
                 this.ActionDone(sender, e);
             }
@@ -80,7 +80,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnAfterAddShape(object sender, _DTellaZaEvents_AfterAddShapeEvent e)
         {
-            if ((this.AfterAddShape != null))
+            if (this.AfterAddShape != null)
             {
                 this.AfterAddShape(sender, e);
             }
@@ -88,7 +88,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnAfterTextEnter(object sender, _DTellaZaEvents_AfterTextEnterEvent e)
         {
-            if ((this.AfterTextEnter != null))
+            if (this.AfterTextEnter != null)
             {
                 this.AfterTextEnter(sender, e);
             }
@@ -96,7 +96,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnAllowEditing(object sender, _DTellaZaEvents_AllowEditingEvent e)
         {
-            if ((this.AllowEditing != null))
+            if (this.AllowEditing != null)
             {
                 this.AllowEditing(sender, e);
             }
@@ -104,7 +104,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnBeforeChangeLinkPort(object sender, _DTellaZaEvents_BeforeChangeLinkPortEvent e)
         {
-            if ((this.BeforeChangeLinkPort != null))
+            if (this.BeforeChangeLinkPort != null)
             {
                 this.BeforeChangeLinkPort(sender, e);
             }
@@ -112,7 +112,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnBeforeDeleteShape(object sender, _DTellaZaEvents_BeforeDeleteShapeEvent e)
         {
-            if ((this.BeforeDeleteShape != null))
+            if (this.BeforeDeleteShape != null)
             {
                 this.BeforeDeleteShape(sender, e);
             }
@@ -120,7 +120,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DTellaZaEvents_BeforeDoubleClickOnShapeEvent e)
         {
-            if ((this.BeforeDoubleClickOnShape != null))
+            if (this.BeforeDoubleClickOnShape != null)
             {
                 this.BeforeDoubleClickOnShape(sender, e);
             }
@@ -128,7 +128,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnBeforeDragShape(object sender, _DTellaZaEvents_BeforeDragShapeEvent e)
         {
-            if ((this.BeforeDragShape != null))
+            if (this.BeforeDragShape != null)
             {
                 this.BeforeDragShape(sender, e);
             }
@@ -136,7 +136,7 @@ namespace AxEvdaRo
 
         internal void RaiseOnBeforeDrawLink(object sender, _DTellaZaEvents_BeforeDrawLinkEvent e)
         {
-            if ((this.BeforeDrawLink != null))
+            if (this.BeforeDrawLink != null)
             {
                 this.BeforeDrawLink(sender, e);
             }
@@ -156,56 +156,47 @@ namespace AxEvdaRo
 
         public virtual void ActionDone(int nAction)
         {
-            _DTellaZaEvents_ActionDoneEvent actionDoneEvent = new _DTellaZaEvents_ActionDoneEvent(nAction);
-            this.parent.RaiseOnActionDone(this.parent, actionDoneEvent);
+            this.parent.RaiseOnActionDone(this.parent, new _DTellaZaEvents_ActionDoneEvent(nAction));
         }
 
         public virtual void AfterAddShape(int shape)
         {
-            _DTellaZaEvents_AfterAddShapeEvent afterAddShapeEvent = new _DTellaZaEvents_AfterAddShapeEvent(shape);
-            this.parent.RaiseOnAfterAddShape(this.parent, afterAddShapeEvent);
+            this.parent.RaiseOnAfterAddShape(this.parent, new _DTellaZaEvents_AfterAddShapeEvent(shape));
         }
 
         public virtual void AfterTextEnter(int shape)
         {
-            _DTellaZaEvents_AfterTextEnterEvent afterTextEnterEvent = new _DTellaZaEvents_AfterTextEnterEvent(shape);
-            this.parent.RaiseOnAfterTextEnter(this.parent, afterTextEnterEvent);
+            this.parent.RaiseOnAfterTextEnter(this.parent, new _DTellaZaEvents_AfterTextEnterEvent(shape));
         }
 
         public virtual void AllowEditing(int shape)
         {
-            _DTellaZaEvents_AllowEditingEvent allowEditingEvent = new _DTellaZaEvents_AllowEditingEvent(shape);
-            this.parent.RaiseOnAllowEditing(this.parent, allowEditingEvent);
+            this.parent.RaiseOnAllowEditing(this.parent, new _DTellaZaEvents_AllowEditingEvent(shape));
         }
 
         public virtual void BeforeChangeLinkPort(int link, int port)
         {
-            _DTellaZaEvents_BeforeChangeLinkPortEvent beforeChangeLinkPortEvent = new _DTellaZaEvents_BeforeChangeLinkPortEvent(link, port);
-            this.parent.RaiseOnBeforeChangeLinkPort(this.parent, beforeChangeLinkPortEvent);
+            this.parent.RaiseOnBeforeChangeLinkPort(this.parent, new _DTellaZaEvents_BeforeChangeLinkPortEvent(link, port));
         }
 
         public virtual void BeforeDeleteShape(int shape)
         {
-            _DTellaZaEvents_BeforeDeleteShapeEvent beforeDeleteShapeEvent = new _DTellaZaEvents_BeforeDeleteShapeEvent(shape);
-            this.parent.RaiseOnBeforeDeleteShape(this.parent, beforeDeleteShapeEvent);
+            this.parent.RaiseOnBeforeDeleteShape(this.parent, new _DTellaZaEvents_BeforeDeleteShapeEvent(shape));
         }
 
         public virtual void BeforeDoubleClickOnShape(int shape)
         {
-            _DTellaZaEvents_BeforeDoubleClickOnShapeEvent beforeDoubleClickOnShapeEvent = new _DTellaZaEvents_BeforeDoubleClickOnShapeEvent(shape);
-            this.parent.RaiseOnBeforeDoubleClickOnShape(this.parent, beforeDoubleClickOnShapeEvent);
+            this.parent.RaiseOnBeforeDoubleClickOnShape(this.parent, new _DTellaZaEvents_BeforeDoubleClickOnShapeEvent(shape));
         }
 
         public virtual void BeforeDragShape(int shape)
         {
-            _DTellaZaEvents_BeforeDragShapeEvent beforeDragShapeEvent = new _DTellaZaEvents_BeforeDragShapeEvent(shape);
-            this.parent.RaiseOnBeforeDragShape(this.parent, beforeDragShapeEvent);
+            this.parent.RaiseOnBeforeDragShape(this.parent, new _DTellaZaEvents_BeforeDragShapeEvent(shape));
         }
 
         public virtual void BeforeDrawLink(int FromPort, int ToPort)
         {
-            _DTellaZaEvents_BeforeDrawLinkEvent beforeDrawLinkEvent = new _DTellaZaEvents_BeforeDrawLinkEvent(FromPort, ToPort);
-            this.parent.RaiseOnBeforeDrawLink(this.parent, beforeDrawLinkEvent);
+            this.parent.RaiseOnBeforeDrawLink(this.parent, new _DTellaZaEvents_BeforeDrawLinkEvent(FromPort, ToPort));
         }
     }
 }
